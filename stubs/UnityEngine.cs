@@ -1,0 +1,3 @@
+// Stands in for the Unity engine, a host not rebuilt here.
+namespace UnityEngine {
+}
